@@ -27,7 +27,7 @@ namespace Localizer.Tests
             // A button on a hidden tab can't be clicked, so its tab is brought up first.
             ((TabControl)btn.Parent.Parent).SelectedTab = (TabPage)btn.Parent;
             btn.PerformClick();
-            DataGridView grid = (DataGridView)btn.Parent.Controls.OfType<DataGridView>().Single();
+            DataGridView grid = btn.Parent.Controls.OfType<DataGridView>().Single();
             return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
                 .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToArray();
         }
