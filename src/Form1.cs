@@ -63,12 +63,13 @@ namespace Localizer
                     while (!parser.EndOfData)
                     {
                         //Processing row
-                        string[] fields = parser.ReadFields();
                         try
                         {
-                            // Each row needs at least four fields. Shorter rows and repeated IDs
-                            // are dropped by the catch, and extra fields are ignored, so every
-                            // stored array holds exactly three texts.
+                            string[] fields = parser.ReadFields();
+                            // Each row needs at least four fields. Shorter rows, rows with a
+                            // malformed quoted field and repeated IDs are dropped by the catch,
+                            // and extra fields are ignored, so every stored array holds exactly
+                            // three texts.
                             SpellDescLang.Add(Convert.ToInt32(fields[0]), new string[] { fields[1], fields[2], fields[3] });
                         }
                         catch { }

@@ -42,7 +42,7 @@ namespace Localizer.Tests
                 Assert.Equal(new[] { "1=Fireball", "2=Frost Nova", "3=Fire Blast" },
                     form.SpellName_1["EN"].Select(p => p.Key + "=" + p.Value[0]));
                 Assert.Equal(new[] { 1, 3, 5 }, form.SpellName_1["RU"].Keys);
-                // The short row and the repeated ID are dropped.
+                // The short row, the repeated ID and the row with an unclosed quote are dropped.
                 Assert.Equal(new[] { 10, 11, 12 }, form.SpellDesc_1["EN"].Keys);
                 Assert.Equal(new[] { 10, 11 }, form.SpellDesc_1["RU"].Keys);
             }
